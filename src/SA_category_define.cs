@@ -1,0 +1,10 @@
+namespace AQAS.DB
+{
+	/// <summary>
+	/// Maps dbo.SA_category_define by name only; no code here reads a column of it.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SA_category_define")]
+	public class SA_category_define
+	{
+	}
+}
