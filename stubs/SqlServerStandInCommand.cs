@@ -14,13 +14,26 @@ namespace Stubs
 
 		private SqlServerStandInTransaction transaction;
 
+		private string commandText;
+
 		internal SqlServerStandInCommand(SqlServerStandIn connection, SqliteCommand sqlite)
 		{
 			this.connection = connection;
 			this.sqlite = sqlite;
 		}
 
-		public override string CommandText { get; set; }
+		/// <summary>
+		/// Keeps the T-SQL as it was set, and hands the SQLite command its rewritten form.
+		/// </summary>
+		public override string CommandText
+		{
+			get { return this.commandText; }
+			set
+			{
+				this.commandText = value;
+				this.sqlite.CommandText = SqlServerStandIn.ToSqlite(value);
+			}
+		}
 
 		public override int CommandTimeout
 		{
@@ -89,19 +102,16 @@ namespace Stubs
 
 		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
 		{
-			this.sqlite.CommandText = SqlServerStandIn.ToSqlite(this.CommandText);
 			return this.sqlite.ExecuteReader(behavior);
 		}
 
 		public override int ExecuteNonQuery()
 		{
-			this.sqlite.CommandText = SqlServerStandIn.ToSqlite(this.CommandText);
 			return this.sqlite.ExecuteNonQuery();
 		}
 
 		public override object ExecuteScalar()
 		{
-			this.sqlite.CommandText = SqlServerStandIn.ToSqlite(this.CommandText);
 			return this.sqlite.ExecuteScalar();
 		}
 	}
